@@ -1,0 +1,13 @@
+using Dependency4;
+
+namespace Target4
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Only the first argument is used; none throws IndexOutOfRangeException.
+            Dependency4.MessagingHelper.ShowMessage(args[0]);
+        }
+    }
+}
