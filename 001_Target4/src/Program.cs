@@ -7,7 +7,7 @@ namespace Target4
         static void Main(string[] args)
         {
             // Only the first argument is used; none throws IndexOutOfRangeException.
-            Dependency4.MessagingHelper.ShowMessage(args[0]);
+            System.Console.WriteLine(Dependency4.MessagingHelper.ShowMessage(args[0]));
         }
     }
 }

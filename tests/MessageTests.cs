@@ -1,0 +1,50 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+namespace Tests
+{
+    [TestClass]
+    public class MessageTests
+    {
+        static string Output(Action action)
+        {
+            TextWriter original = Console.Out;
+            StringWriter writer = new StringWriter();
+            Console.SetOut(writer);
+            try { action(); } finally { Console.SetOut(original); }
+            return writer.ToString();
+        }
+
+        [TestMethod]
+        public void Target4PrintsFirstArgument()
+        {
+            MethodInfo main = Assembly.Load("Target4").EntryPoint;
+            Assert.AreEqual("Hello" + Environment.NewLine, Output(() => main.Invoke(null, new object[] { new[] { "Hello" } })));
+        }
+
+        [TestMethod]
+        public void ShowMessageFormatsWithUICulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo uiCulture = CultureInfo.CurrentUICulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+            try
+            {
+                foreach (Func<string, object[], string> show in new Func<string, object[], string>[] { Dependency2.MessagingHelper.ShowMessage, Dependency3.MessagingHelper.ShowMessage, Dependency4.MessagingHelper.ShowMessage })
+                {
+                    Assert.AreEqual("1,5", show("{0}", new object[] { 1.5 }));
+                    Assert.ThrowsExactly<FormatException>(() => show("{1}", new object[] { 1.5 }));
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.CurrentUICulture = uiCulture;
+            }
+        }
+    }
+}
