@@ -26,6 +26,12 @@ namespace Tests
         }
 
         [TestMethod]
+        public void MessageClassWritesValueOnLine()
+        {
+            Assert.AreEqual("Hi" + Environment.NewLine, Output(() => Target1.MessageClass.Write("Hi")));
+        }
+
+        [TestMethod]
         public void ShowMessageFormatsWithUICulture()
         {
             CultureInfo culture = CultureInfo.CurrentCulture;
