@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace Tests
@@ -21,8 +20,7 @@ namespace Tests
         [TestMethod]
         public void Target4PrintsFirstArgument()
         {
-            MethodInfo main = Assembly.Load("Target4").EntryPoint;
-            Assert.AreEqual("Hello" + Environment.NewLine, Output(() => main.Invoke(null, new object[] { new[] { "Hello" } })));
+            Assert.AreEqual("Hello" + Environment.NewLine, Output(() => System.Reflection.Assembly.Load("Target4").EntryPoint.Invoke(null, new object[] { new[] { "Hello" } })));
         }
 
         [TestMethod]
@@ -38,9 +36,10 @@ namespace Tests
             CultureInfo uiCulture = CultureInfo.CurrentUICulture;
             CultureInfo.CurrentCulture = new CultureInfo("en-US");
             CultureInfo.CurrentUICulture = new CultureInfo("de-DE");
+            Func<string, object[], string>[] shows = { Dependency2.MessagingHelper.ShowMessage, Dependency3.MessagingHelper.ShowMessage, Dependency4.MessagingHelper.ShowMessage };
             try
             {
-                foreach (Func<string, object[], string> show in new Func<string, object[], string>[] { Dependency2.MessagingHelper.ShowMessage, Dependency3.MessagingHelper.ShowMessage, Dependency4.MessagingHelper.ShowMessage })
+                foreach (Func<string, object[], string> show in shows)
                 {
                     Assert.AreEqual("1,5", show("{0}", new object[] { 1.5 }));
                     Assert.ThrowsExactly<FormatException>(() => show("{1}", new object[] { 1.5 }));
