@@ -13,7 +13,14 @@ namespace Tests
             TextWriter original = Console.Out;
             StringWriter writer = new StringWriter();
             Console.SetOut(writer);
-            try { action(); } finally { Console.SetOut(original); }
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(original);
+            }
             return writer.ToString();
         }
 
