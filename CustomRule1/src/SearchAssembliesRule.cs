@@ -13,8 +13,7 @@ namespace CustomRule1
 		{
 			// Module name fills the resolution's format placeholder, so each finding names the
 			// module searched.
-			Problem p = new Problem(GetResolution(module.Name));
-			Problems.Add(p);
+			Problems.Add(new Problem(GetResolution(module.Name)));
 			// Returning Problems reports findings for every checked module.
 			return Problems;
         }

@@ -23,10 +23,9 @@ namespace CustomRule2
         {
             // The type's simple name fills the resolution text's format placeholder from the
             // rule's XML metadata, so the resolution there must take exactly one argument.
-            Problem problem = new Problem(GetResolution(type.Name.Name));
             // Every type yields a problem with no condition, so each class appears once in the
             // results.
-            Problems.Add(problem);
+            Problems.Add(new Problem(GetResolution(type.Name.Name)));
             // Returning the inherited collection rather than null is what makes the engine report
             // the problem.
             return Problems;
